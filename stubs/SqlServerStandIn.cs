@@ -134,7 +134,7 @@ namespace Stubs
 
 		private class Command : DbCommand
 		{
-			private static readonly Regex top = new Regex(@"^SELECT TOP \((@?\w+)\) ");
+			private static readonly Regex top = new Regex(@"SELECT TOP \((@?\w+)\) ");
 
 			private const string scopeIdentity = "SELECT CONVERT(Int,SCOPE_IDENTITY()) AS [value]";
 
@@ -151,8 +151,9 @@ namespace Stubs
 			}
 
 			/// <summary>
-			/// Hands the statement on with SELECT TOP (n) ... made SELECT ... LIMIT n, and the
-			/// identity read-back that follows an INSERT made SQLite's last_insert_rowid().
+			/// Hands the statement on with each SELECT TOP (n) ... made SELECT ... LIMIT n, at the end
+			/// of its own subquery or of the statement, and the identity read-back that follows an
+			/// INSERT made SQLite's last_insert_rowid().
 			/// </summary>
 			public override string CommandText
 			{
@@ -162,10 +163,15 @@ namespace Stubs
 				}
 				set
 				{
-					Match match = top.Match(value);
-					if (match.Success)
+					Match match;
+					while ((match = top.Match(value)).Success)
 					{
-						value = "SELECT " + value.Substring(match.Length) + " LIMIT " + match.Groups[1].Value;
+						int end = match.Index + match.Length;
+						for (int depth = 0; end < value.Length && (depth > 0 || value[end] != ')'); end++)
+						{
+							depth += value[end] == '(' ? 1 : value[end] == ')' ? -1 : 0;
+						}
+						value = value.Substring(0, match.Index) + "SELECT " + value.Substring(match.Index + match.Length, end - match.Index - match.Length) + " LIMIT " + match.Groups[1].Value + value.Substring(end);
 					}
 					this.inner.CommandText = value.Replace(scopeIdentity, ";SELECT last_insert_rowid() AS [value]");
 				}

@@ -138,6 +138,7 @@ namespace Model.Tests
 				var saved = new DataContext(connection).GetTable<FC_BigDepartEvaRate>().ToDictionary(rate => rate.Id);
 				Assert.Equal(0.85m, saved[first.Id].Participation_Rate);
 				Assert.Equal("D2", saved[second.Id].Depart);
+				Assert.Equal(1, new DataContext(connection).GetTable<FC_BigDepartEvaRate>().Take(1).Count());
 			}
 		}
 
