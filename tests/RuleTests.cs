@@ -6,8 +6,8 @@ namespace Model.Tests
 	using Xunit;
 
 	/// <summary>
-	/// The rules the jobs rest on, in memory: association sync, the foreign-key guard, change
-	/// events, and read-only views.
+	/// The rules that saving and reading rest on, in memory: association sync, the foreign-key
+	/// guard, change events, and read-only views.
 	/// </summary>
 	public class RuleTests
 	{

@@ -9,11 +9,11 @@ namespace Model.Tests
 	using Xunit;
 
 	/// <summary>
-	/// One test a job of the model, each through a plain DataContext over the SQL Server stand-in:
-	/// saved with SubmitChanges, then read back in a second DataContext on the same connection, so
-	/// that rows come from the database and associations load on demand.
+	/// Each part of the model through a plain DataContext over the SQL Server stand-in: saved with
+	/// SubmitChanges, then read back in a second DataContext on the same connection, so that rows
+	/// come from the database and associations load on demand.
 	/// </summary>
-	public class JobTests
+	public class DataContextTests
 	{
 		private static readonly Type[] mappedTypes = typeof(Sys_User).Assembly.GetTypes()
 			.Where(type => type.IsDefined(typeof(TableAttribute), false))
